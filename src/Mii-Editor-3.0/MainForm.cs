@@ -1,0 +1,1260 @@
+/*
+ * This is the main form, where the application spawns and all UI functions take place. 
+ * It creates and reads .mii files.
+ */
+
+using System;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+using System.Text.RegularExpressions;
+using System.IO;
+using System.Media;
+
+namespace Mii_Editor
+{
+    public partial class MainForm : Form
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+            /*
+             * The Find ID button is only enabled once a Mii without a creator name has been opened.
+             */
+            buttonFindID.Enabled = false; // Disables the Find ID button.
+        }
+
+        /*
+         * This function sets all of the values, then gets data from the .mii file and sets the fields correct.
+         * This is the main guts of the operation; it converts the data from Dec->Bin->Hex.
+         */
+        public void InitFields(){
+            /* Initialize FileStream object for reading (at the beginning), declare values, and get file */
+            Files.fs.Position = 0;
+            uint i;
+            byte[] byteField1 = new byte[2];
+    
+            /* Read a byte and turn it into hex format */
+            for (i = 0; i < 2; i++){
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            string hexField1 = string.Format("{0:x2}", byteField1[0])+string.Format("{0:x2}", byteField1[1]);
+            
+            /*
+             *  Convert the Hex number to Binary and pad the left side with zeros
+            */
+            string binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * Check for a validity flag (one bit that checks to see if the mii is valid or not)
+             */
+            if(binField1.Substring(0,1).Equals("1")){
+                MessageBox.Show("This Mii is marked as invalid. It will not show up on your Wii.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            /*
+             * Check for gender flag (one bit that sets the gender)
+             */
+            if(binField1.Substring(1,1).Equals("1")){
+                radioButtonMale.Checked = false;
+                radioButtonFemale.Checked = true;
+            }else{
+                radioButtonFemale.Checked = false;
+                radioButtonMale.Checked = true;
+            }
+            /*
+             * Convert 4 bit binary number into decimal for Birthday Month
+             */
+            UInt16 tempdec3 = Convert.ToUInt16(binField1.Substring(2, 4), 2);
+            textBoxMonth.Text = System.Convert.ToString(tempdec3);
+            /*
+             * Convert 5 bit binary number into decimal for Birthday Day
+             */
+            UInt16 tempdec4 = Convert.ToUInt16(binField1.Substring(6, 5), 2);
+            textBoxDay.Text = System.Convert.ToString(tempdec4);
+            /*
+             * Convert 4 bit binary number into decimal for Favorite Color
+             * Add in validity checking
+             */
+            if (Convert.ToUInt16(binField1.Substring(11, 4), 2) < 12)
+            {
+                comboBoxFavColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(11, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid favorite color. Resetting to Red.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxFavColor.SelectedIndex = 0;
+            }
+
+            /*
+             * Initialize the Unicode encoding (Big-Endian with byte order mark)
+             */
+            System.Text.UnicodeEncoding uniEncoding = new System.Text.UnicodeEncoding(true, true);
+            uniEncoding.GetPreamble();
+            /*
+             * Read the Mii Name into a text box from 2-22 as Unicode
+             */
+            Files.fs.Position = 2;
+            byte[] byteArr = new byte[20];
+            /*
+             * Read the name one byte at a time
+             */
+            for (i = 0; i < 20; i++)
+            {
+                byteArr[i] = (byte)Files.fs.ReadByte();
+            }
+            string miiName = uniEncoding.GetString(byteArr);
+            textBoxName.Text = miiName;
+            /*
+             * Read the next two bytes one at a time and set them to a trackBar and a TextBox
+             */
+            Files.fs.Position = 22;
+            uint mediField1 = (uint)Files.fs.ReadByte();
+            uint mediField2 = (uint)Files.fs.ReadByte();
+            textBoxHeight.Text = mediField1.ToString();
+            textBoxWeight.Text = mediField2.ToString();
+            trackBarHeight.Value = (int)mediField1;
+            trackBarWeight.Value = (int)mediField2;
+            /*
+             * Read the next 4 bytes and get the Mii ID. Pad with 0s.
+             */
+            Files.fs.Position = 24;
+            byte[] francis = new byte[4];
+            for (i = 0; i < 4; i++)
+            {
+                francis[i] = System.Convert.ToByte(Files.fs.ReadByte());
+            }
+            string daniel = "";
+            for (i = 0; i < 4; i++)
+            {
+                daniel += string.Format("{0:x2}", francis[i]);
+            }
+            textBoxMiiID.Text = daniel.ToUpper();
+            /*
+             * Read the next 4 bytes and get the Console ID. Pad with 0s.
+             */
+            Files.fs.Position = 28;
+            byte[] arthur = new byte[4];
+            for (i = 0; i < 4; i++)
+            {
+                arthur[i] = System.Convert.ToByte(Files.fs.ReadByte());
+            }
+            string james = "";
+            for (i = 0; i < 4; i++)
+            {
+                james += string.Format("{0:x2}", arthur[i]);
+            }
+            textBoxSystemID.Text = james.ToUpper();
+            /*
+             * Read the next two bytes and turn them into hex format. Override that into a binary string.
+             */
+            Files.fs.Position = 32;
+            byteField1 = new byte[2];
+
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            
+            /*
+             * Convert bits 0-2 straight from decimal to make a head shape. Have validity checking.
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 3), 2) < 8)
+            {
+                comboBoxHeadShape.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid face shape [" + System.Convert.ToUInt16(binField1.Substring(0, 3), 2) + "]. Resetting to shape 1.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxHeadShape.SelectedIndex = 0;
+            }
+            /*
+             * Convert bits 3-5 straight from decimal to make the skin colour. Have validity checking.
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(3, 3), 2) < 7)
+            {
+                comboBoxSkinColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(3, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid skin color. Resetting to color 1.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxSkinColor.SelectedIndex = 0;
+            }
+            /*
+             * Convert bits 6-9 straight from decimal to make facial features. Have checking too.
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(6, 4), 2) < 12)
+            {
+                comboBoxFacialFeatures.SelectedIndex = Convert.ToUInt16(binField1.Substring(6, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid facial feature [" + System.Convert.ToUInt16(binField1.Substring(6, 4), 2) + "]. Resetting to feature 1.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxFacialFeatures.SelectedIndex = 0;
+            }
+            /*
+             * Bit 13 in this binary string is a flag; if it's a 1 it sets the mingle flag on the mii
+             */
+            if (binField1.Substring(13, 1).Equals("1"))
+            {
+                checkBoxMingle.Checked = true;
+            }
+            else
+            {
+                checkBoxMingle.Checked = false;
+            }
+            /*
+             * Move over two bytes and convert to hex
+             */
+            Files.fs.Position = 34;
+            byteField1 = new byte[2];
+            /*
+             * Read individual byte and add that into the hex string
+             */
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            /*
+             * Turn the hex string into a binary string
+             */
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * Convert bits 0-6 into decimal and use this as the hair type (72 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 7), 2) < 72)
+            {
+                comboBoxHairType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 7), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid hair type. Resetting to type 1.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxHairType.SelectedIndex = 0;
+            }
+            /*
+             * Convert bits 7-9 into decimal and use this as the hair colour (8 possible entries)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(7, 3), 2) < 8)
+            {
+                comboBoxHairColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(7, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid hair color [" + System.Convert.ToUInt16(binField1.Substring(8, 3), 2) + "]. Resetting to color 1.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxHairColor.SelectedIndex = 0;
+            }
+            /*
+             * Bit 10 in the binary string is a flag; convert it to make the hair be mirrored
+             */
+            if (binField1.Substring(10, 1).Equals("1"))
+            {
+                checkBoxMirroredHair.Checked = true;
+            }
+            else
+            {
+                checkBoxMirroredHair.Checked = false;
+            }
+            /*
+             * Move another two bytes and save 4 bytes into a binary string (bytes 36-39)
+             */
+            Files.fs.Position = 36;
+            byteField1 = new byte[4];
+
+            for (i = 0; i < 4; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]) + string.Format("{0:x2}", byteField1[2]) + string.Format("{0:x2}", byteField1[3]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(32, '0');
+            /*
+             * Convert the first 5 bits to a decimal value and use that as the eyebrow type
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 5), 2) < 32)
+            {
+                comboBoxEyebrowType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eyebrow type. Resetting to type 1.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxEyebrowType.SelectedIndex = 0;
+            }
+            /*
+             * bits 6-9 make up the eyebrow rotation (12 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(6, 4), 2) < 12)
+            {
+                numericUpDownEyebrowRot.Value = System.Convert.ToUInt16(binField1.Substring(6, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eyebrow rotation [" + System.Convert.ToUInt16(binField1.Substring(7, 4), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyebrowRot.Value = 0;
+            }
+            /*
+             * bits 16-18 make up the eyebrow colour (8 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(16, 3), 2) < 8)
+            {
+                comboBoxEyebrowColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(16, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eyebrow color. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxEyebrowColor.SelectedIndex = 0;
+            }
+            /*
+             * bits 19-22 make up the eyebrow size (12 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(19, 4), 2) < 12)
+            {
+                numericUpDownEyebrowSize.Value = System.Convert.ToUInt16(binField1.Substring(19, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eyebrow size [" + System.Convert.ToUInt16(binField1.Substring(20, 4), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyebrowSize.Value = 0;
+            }
+            /*
+             * bits 23-27 make up the vertical position
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(23, 5), 2) < 32)
+            {
+                numericUpDownEyebrowVertPosition.Value = System.Convert.ToUInt16(binField1.Substring(23, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eyebrow vertical position [" + System.Convert.ToUInt16(binField1.Substring(24, 5), 2) + "]. Resetting to 10.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyebrowVertPosition.Value = 10; // Off my Wii
+            }
+            /*
+             * bits 28-31 make up the horizontal spacing
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(28, 4), 2) < 24)
+            {
+                numericUpDownEyebrowHorizSpacing.Value = System.Convert.ToUInt16(binField1.Substring(28, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eyebrow horizontal spacing. Resetting to 2.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyebrowHorizSpacing.Value = 2; // Off my Wii
+            }
+            /*
+             * Do all of this again for the next four bytes (eye shit)
+             */
+            Files.fs.Position = 40;
+            byteField1 = new byte[4];
+
+            for (i = 0; i < 4; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]) + string.Format("{0:x2}", byteField1[2]) + string.Format("{0:x2}", byteField1[3]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(32, '0');
+            /*
+             * bits 0-5 make up the eye type
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 6), 2) < 48)
+            {
+                comboBoxEyeType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 6), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eye type. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxEyeType.SelectedIndex = 0;
+            }
+            /*
+             * bits 8-10 make up the eye rotation (8 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(8, 3), 2) < 8)
+            {
+                numericUpDownEyeRotation.Value = System.Convert.ToUInt16(binField1.Substring(8, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eye rotation. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyeRotation.Value = 0;
+            }
+            /*
+             * bits 11-15 make up the vertical position
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(11, 5), 2) < 26)
+            {
+                numericUpDownEyeVertPos.Value = System.Convert.ToUInt16(binField1.Substring(11, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eye vertical position [" + System.Convert.ToUInt16(binField1.Substring(10, 5), 2) + "]. Resetting to 12.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyeVertPos.Value = 12; // Straight off my Wii
+            }
+            /*
+             * bits 16-18 make up eye colour (6 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(16, 3), 2) < 6)
+            {
+                comboBoxEyeColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(16, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eye color. Resetting to Black.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxEyeColor.SelectedIndex = 0;
+            }
+            /*
+             * bits 20-22 make up the eye size (8 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(20, 3), 2) < 8)
+            {
+                numericUpDownEyeSize.Value = System.Convert.ToUInt16(binField1.Substring(20, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eye size. Resetting to 4.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyeSize.Value = 4;
+            }
+            /*
+             * bits 23-26 make up horizontal spacing (13 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(23, 4), 2) < 13)
+            {
+                numericUpDownEyeHorizSpacing.Value = System.Convert.ToUInt16(binField1.Substring(23, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid eye horizontal spacing. Resetting to 2.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownEyeHorizSpacing.Value = 2; // My Wii's off, I think.
+            }
+            /*
+             * Take the next 2 bytes to get the nose type (12 possible), nose size (9 possible), and vert position (19 possible)
+             */
+            Files.fs.Position = 44;
+            byteField1 = new byte[2];
+
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * bits 0-3 is the nose type in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 4), 2) < 12)
+            {
+                comboBoxNoseType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid nose type. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxNoseType.SelectedIndex = 0;
+            }
+            /*
+             * bits 4-7 is the nose size in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(4, 4), 2) < 9)
+            {
+                numericUpDownNoseSize.Value = System.Convert.ToUInt16(binField1.Substring(4, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid nose size. Resetting to 4.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownNoseSize.Value = 4;
+            }
+            /*
+             * bits 8-12 is the nose vertical position in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(8, 5), 2) < 19)
+            {
+                numericUpDownNoseVertPos.Value = System.Convert.ToUInt16(binField1.Substring(8, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid nose vertical position. Resetting to 9.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownNoseVertPos.Value = 9;
+            }
+            /*
+             * Move over 2 bytes to get the lip data (bytes 46-47)
+             */
+            Files.fs.Position = 46;
+            byteField1 = new byte[2];
+
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * bits 0-4 is the lip type in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 5), 2) < 24)
+            {
+                comboBoxLipType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid lip type [" + System.Convert.ToUInt16(binField1.Substring(0, 5), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxLipType.SelectedIndex = 0;
+            }
+            /*
+             * bits 5-6 is the lip colour in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(5, 2), 2) < 4)
+            {
+                comboBoxLipColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(5, 2), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid lip color [" + System.Convert.ToUInt16(binField1.Substring(5, 2), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxLipColor.SelectedIndex = 0;
+            }
+            /*
+             * bits 7-10 is the lip size in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(7, 4), 2) < 12)
+            {
+                numericUpDownLipSize.Value = System.Convert.ToUInt16(binField1.Substring(7, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid lip size [" + System.Convert.ToUInt16(binField1.Substring(7, 4), 2) + "]. Resetting to 4.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownLipSize.Value = 4;
+            }
+            /*
+             * bits 11-15 is the lip vertical position in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(11, 5), 2) < 19)
+            {
+                numericUpDownLipVertPos.Value = System.Convert.ToUInt16(binField1.Substring(11, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid lip vertical position. Resetting to 13.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownLipVertPos.Value = 13;
+            }
+            /*
+             * Move another two bytes to get the glasses data (bytes 48-49)
+             */
+            Files.fs.Position = 48;
+            byteField1 = new byte[2];
+
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * bits 0-3 is the glasses type in decimal
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 4), 2) < 24)
+            {
+                comboBoxGlassesType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid glasses type. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxGlassesType.SelectedIndex = 0;
+            }
+            /*
+             * bits 4-6 is the glasses colour in decimal (6 possible... VERY YELLOW AND SHINY)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(4, 3), 2) < 24)
+            {
+                comboBoxGlassesColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(4, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid glasses color. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxGlassesColor.SelectedIndex = 0;
+            }
+            /*
+             * bits 8-10 is the glasses size (8 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(8, 3), 2) < 8)
+            {
+                numericUpDownGlassesSize.Value = System.Convert.ToUInt16(binField1.Substring(8, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid glasses size. Resetting to 4.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownGlassesSize.Value = 4;
+            }
+            /*
+             * bits 11-15 is the vertical position in decimal (21 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(11, 5), 2) < 21)
+            {
+                numericUpDownGlassesVert.Value = System.Convert.ToUInt16(binField1.Substring(11, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid glasses size. Resetting to 10.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownGlassesVert.Value = 10;
+            }
+            /*
+             * Move 2 bytes over to get the beard data (byte 50-51)
+             */
+            Files.fs.Position = 50;
+            byteField1 = new byte[2];
+
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * bits 0-1 is the mustache type in decimal (4 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(0, 2), 2) < 4)
+            {
+                comboBoxMustacheType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 2), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid mustache type. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxMustacheType.SelectedIndex = 0;
+            }
+            /*
+             * bits 2-3 is the beard type in decimal (4 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(2, 2), 2) < 4)
+            {
+                comboBoxBeardType.SelectedIndex = Convert.ToUInt16(binField1.Substring(2, 2), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid beard type. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxBeardType.SelectedIndex = 0;
+            }
+            /*
+             * bits 4-6 is the hair/beard/mustache colour in decimal (8 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(4, 3), 2) < 8)
+            {
+                comboBoxFacialHairColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(4, 3), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid facial hair color. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                comboBoxFacialHairColor.SelectedIndex = 0;
+            }
+            /*
+             * bits 7-10 is mustache size in decimal (9 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(7, 4), 2) < 9)
+            {
+                numericUpDownMustacheSize.Value = System.Convert.ToUInt16(binField1.Substring(7, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid mustache size. Resetting to 4.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownMustacheSize.Value = 4;
+            }
+            /*
+             * bits 11-15 is mustache vertical position in decimal (17 possible)
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(11, 5), 2) < 17)
+            {
+                numericUpDownMustacheVert.Value = System.Convert.ToUInt16(binField1.Substring(11, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid mustache vertical position. Resetting to 10.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownMustacheVert.Value = 10;
+            }
+            /*
+             * Move 2 bytes to get the mole data (bytes 52-53)
+             */
+            Files.fs.Position = 52;
+            byteField1 = new byte[2];
+
+            for (i = 0; i < 2; i++)
+            {
+                byteField1[i] = (byte)Files.fs.ReadByte();
+            }
+            hexField1 = string.Format("{0:x2}", byteField1[0]) + string.Format("{0:x2}", byteField1[1]);
+            binField1 = Convert.ToString(Convert.ToInt32(hexField1, 16), 2).PadLeft(16, '0');
+            /*
+             * If bit 0 is set, the Mii has a mole.
+             */
+            if (binField1.Substring(0, 1).Equals("1"))
+            {
+                checkBoxHasMole.Checked = true;
+            }
+            else
+            {
+                checkBoxHasMole.Checked = false;
+            }
+            /*
+             * bits 1-4 is the mole's size
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(1, 4), 2) < 9)
+            {
+                numericUpDownMoleSize.Value = System.Convert.ToUInt16(binField1.Substring(1, 4), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid mole size. Resetting to 4.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownMoleSize.Value = 4;
+            }
+            /*
+             * bits 5-9 is the mole's vertical position
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(5, 5), 2) < 31)
+            {
+                numericUpDownMoleVert.Value = System.Convert.ToUInt16(binField1.Substring(5, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid mole vertical position. Resetting to 20.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownMoleVert.Value = 20;
+            }
+            /*
+             * bits 10-14 is the mole's horizontal position
+             */
+            if (System.Convert.ToUInt16(binField1.Substring(10, 5), 2) < 16)
+            {
+                numericUpDownMoleHoriz.Value = System.Convert.ToUInt16(binField1.Substring(10, 5), 2);
+            }
+            else
+            {
+                MessageBox.Show("This Mii has an invalid mole horizontal position. Resetting to 10.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                numericUpDownMoleHoriz.Value = 10;
+            }
+            /*
+             * Move 2 bytes and get the Creator Name (54-74)
+             */
+            Files.fs.Position = 54;
+            byteArr = new byte[20];
+
+            for (i = 0; i < 20; i++)
+            {
+                byteArr[i] = (byte)Files.fs.ReadByte();
+            }
+            string creatorName = uniEncoding.GetString(byteArr);
+            textBoxCreator.Text = creatorName;
+            /*
+             * Should close the fileStream to avoid collisions
+             */
+            Files.fs.Close();
+
+            // ID HANDLING CODE
+            buttonFindID.Enabled = false; // The Find ID buttony :)
+            if (textBoxCreator.Text.Length == 0) // If it's a blank creator...
+            {
+                buttonFindID.Enabled = true;
+            }
+            // SMARTASS (Optional!)
+            SmartAss();
+        }
+
+
+        /*
+         * Let's be smart assholes.
+         */
+        public void SmartAss()
+        {
+            string[] asshole = new string[5];
+            asshole[0] = "That's real original.";
+            asshole[1] = "Haven't seen THAT one before.";
+            asshole[2] = "When is someone gonna make Pinochet?";
+            asshole[3] = "Oh look, it's that guy that everyone has.";
+            asshole[4] = "I have quite a few of these already. Want another?";
+            /*
+             * Generate a random number between 0 and 4.
+             */
+            Random generator = new Random();
+            int number = generator.Next(0, 5);
+
+            if (textBoxName.Text.Contains("Adolf") || textBoxName.Text.Contains("Hitler"))
+            {
+                MessageBox.Show(asshole[number], "Smartass Comment", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+
+        /*
+         * This function is used to write .mii information and create a data pool to save.
+         * It uses C# casts from binary to hex*2, then from hex*2 to bytes to create a legit Mii file.
+         * In class codename: Cast city.
+         */
+        public byte[] WriteFile()
+        {
+            // Store .mii in a 74 byte array
+            byte[] fourzerofive = new byte[74];
+            System.Text.UnicodeEncoding uniEncoding = new System.Text.UnicodeEncoding(true, true);
+
+            // Validity flag is 0, then the gender flag
+            string zeroone = "";
+            zeroone = "0";
+            if (radioButtonFemale.Checked)
+            {
+                zeroone += "1";
+            }
+            else
+            {
+                zeroone += "0";
+            }
+
+            // Month and Date are next in binary
+            uint oneone = System.Convert.ToUInt16(textBoxMonth.Text, 10);
+            zeroone += System.Convert.ToString(oneone, 2).PadLeft(4, '0');
+            uint onetwo = System.Convert.ToUInt16(textBoxDay.Text, 10);
+            zeroone += System.Convert.ToString(onetwo, 2).PadLeft(5, '0');
+
+            // Fav color is next in binary
+            uint toneoh = System.Convert.ToUInt16(comboBoxFavColor.SelectedIndex);
+            zeroone += System.Convert.ToString(toneoh, 2).PadLeft(4, '0');
+            // Padding after favCol
+            zeroone += "0";
+
+            // We now have our binary string zeroone (which is 16 chars long) and we need to convert it into a hex string we can use.
+            uint hexfour = Convert.ToUInt32(zeroone, 2); // As a uint that represents it's .NET value AS CONVERTED IN INT (0-65535)
+            string hexthree = Convert.ToString(hexfour, 16).PadLeft(4, '0'); // TO BASE 16 HEX AND PADDED TO 4 CHARACTERS
+
+            /*
+             * Convert from hex*2 into bytes
+             */
+            string df = hexthree.Substring(0, 2);
+            string ft = hexthree.Substring(2, 2);
+            fourzerofive[0] = System.Convert.ToByte(df, 16);
+            fourzerofive[1] = System.Convert.ToByte(ft, 16);
+            // And I said, let there be cast.
+
+            // Loop that assigns 1 byte per loop from byteD. 2 is the mii name's position in the file.
+            int ctr = 0;
+            int fne = 2;
+            byte[] byteD = uniEncoding.GetBytes(textBoxName.Text.ToCharArray());
+            while (ctr < byteD.Length)
+            {
+                // File Byte = Poolof bytes from UnicodeEnc
+                fourzerofive[fne] = byteD[ctr];
+                // Increment the counters
+                ctr++;
+                fne++;
+            }
+
+            fourzerofive[22] = System.Convert.ToByte(textBoxHeight.Text);
+            fourzerofive[23] = System.Convert.ToByte(textBoxWeight.Text);
+
+            /*
+             * IDs are next in the lineup since they're just straight bytes
+             */
+            string toEight = textBoxMiiID.Text;
+            fourzerofive[24] = System.Convert.ToByte(toEight.Substring(0, 2), 16);
+            fourzerofive[25] = System.Convert.ToByte(toEight.Substring(2, 2), 16);
+            fourzerofive[26] = System.Convert.ToByte(toEight.Substring(4, 2), 16);
+            fourzerofive[27] = System.Convert.ToByte(toEight.Substring(6, 2), 16);
+
+            // Console ID is next
+            string tNine = textBoxSystemID.Text;
+            fourzerofive[28] = System.Convert.ToByte(tNine.Substring(0, 2), 16);
+            fourzerofive[29] = System.Convert.ToByte(tNine.Substring(2, 2), 16);
+            fourzerofive[30] = System.Convert.ToByte(tNine.Substring(4, 2), 16);
+            fourzerofive[31] = System.Convert.ToByte(tNine.Substring(6, 2), 16);
+
+            // Here comes next section of data: Face Shape, Skin Colour, Facial Features, and Mingle
+
+            /*
+             * This section takes the values from the fields and converts them to binary strings
+             */
+            string binString;
+            uint fThree = Convert.ToUInt16(comboBoxHeadShape.SelectedIndex);
+            binString = Convert.ToString(fThree, 2).PadLeft(3, '0');
+            uint fFour = Convert.ToUInt16(comboBoxSkinColor.SelectedIndex);
+            binString += Convert.ToString(fFour, 2).PadLeft(3, '0');
+            uint fFive = Convert.ToUInt16(comboBoxFacialFeatures.SelectedIndex);
+            binString += Convert.ToString(fFive, 2).PadLeft(4, '0');
+            binString += "000"; // 3 unknown bits
+            if (checkBoxMingle.Checked)
+            {
+                binString += "1"; // Flag set for mingle
+            }
+            else
+            {
+                binString += "0"; // Flag set for not mingle
+            }
+            binString += "00"; // 2 more unknown bits
+
+            // Now we convert that binString into a 16 bit hex number and pad it with zeros to 4 chars
+            uint fSix = Convert.ToUInt32(binString, 2);
+            string fSeven = Convert.ToString(fSix, 16).PadLeft(4, '0');
+            string fEight = fSeven.Substring(0, 2);
+            string fNine = fSeven.Substring(2, 2);
+            // Now add the hex to four thirty two
+            fourzerofive[32] = System.Convert.ToByte(fEight, 16);
+            fourzerofive[33] = System.Convert.ToByte(fNine, 16);
+
+            /*
+             * This section takes the values from the fields and converts them to binary strings
+             */
+            string hairBin;
+            uint hairFourteen = Convert.ToUInt16(comboBoxHairType.SelectedIndex);
+            hairBin = Convert.ToString(hairFourteen, 2).PadLeft(7, '0');
+            uint hairFifteen = Convert.ToUInt16(comboBoxHairColor.SelectedIndex);
+            hairBin += Convert.ToString(hairFifteen, 2).PadLeft(3, '0');
+            if (checkBoxMirroredHair.Checked)
+            {
+                hairBin += "1"; // Mirrored hair
+            }
+            else
+            {
+                hairBin += "0"; // Mirrored hair
+            }
+            hairBin += "00000"; // Five unknown bits
+
+            // Now we convert that binString into a 16 bit hex number and pad it with zeros to 4 chars
+            uint hairSixteen = Convert.ToUInt32(hairBin, 2);
+            string hairSeventeen = Convert.ToString(hairSixteen, 16).PadLeft(4, '0');
+            string hairEighteen = hairSeventeen.Substring(0, 2);
+            string hairNineteen = hairSeventeen.Substring(2, 2);
+            // Four thirty four
+            fourzerofive[34] = System.Convert.ToByte(hairEighteen, 16);
+            fourzerofive[35] = System.Convert.ToByte(hairNineteen, 16);
+
+            // NEXT HERE IS EYEBROWS. Can you guess what this looks like?
+            string ebrowBin;
+            uint eTwent = Convert.ToUInt16(comboBoxEyebrowType.SelectedIndex);
+            ebrowBin = Convert.ToString(eTwent, 2).PadLeft(5, '0');
+            ebrowBin += "0";
+            uint eTone = Convert.ToUInt16(numericUpDownEyebrowRot.Value);
+            ebrowBin += Convert.ToString(eTone, 2).PadLeft(4, '0');
+            ebrowBin += "000000"; // Six unknown bits
+            uint eTtwo = Convert.ToUInt16(comboBoxEyebrowColor.SelectedIndex);
+            ebrowBin += Convert.ToString(eTtwo, 2).PadLeft(3, '0');
+            uint eTthree = Convert.ToUInt16(numericUpDownEyebrowSize.Value);
+            ebrowBin += Convert.ToString(eTthree, 2).PadLeft(4, '0');
+            uint eTfour = Convert.ToUInt16(numericUpDownEyebrowVertPosition.Value);
+            ebrowBin += Convert.ToString(eTfour, 2).PadLeft(5, '0');
+            uint eTfive = Convert.ToUInt16(numericUpDownEyebrowHorizSpacing.Value);
+            ebrowBin += Convert.ToString(eTfive, 2).PadLeft(4, '0');
+
+            // Now we convert that binString into a 32 bit hex number and pad it with zeros to 8 chars
+            uint eTsix = Convert.ToUInt32(ebrowBin, 2);
+            string eTseven = Convert.ToString(eTsix, 16).PadLeft(8, '0');
+            string eTeight = eTseven.Substring(0, 2);
+            string eTnine = eTseven.Substring(2, 2);
+            string eFzero = eTseven.Substring(4, 2);
+            string eFone = eTseven.Substring(6, 2);
+            // Four thirty six bitches ho
+            fourzerofive[36] = System.Convert.ToByte(eTeight, 16);
+            fourzerofive[37] = System.Convert.ToByte(eTnine, 16);
+            fourzerofive[38] = System.Convert.ToByte(eFzero, 16);
+            fourzerofive[39] = System.Convert.ToByte(eFone, 16);
+
+            // MOTHA F'ING EYES
+            string eyeBin;
+            uint eFtwo = Convert.ToUInt16((comboBoxEyeType.SelectedIndex));
+            eyeBin = Convert.ToString(eFtwo, 2).PadLeft(6, '0');
+            eyeBin += "00";
+            uint eFthree = Convert.ToUInt16(numericUpDownEyeRotation.Value);
+            eyeBin += Convert.ToString(eFthree, 2).PadLeft(3, '0');
+            uint eFfour = Convert.ToUInt16(numericUpDownEyeVertPos.Value);
+            eyeBin += Convert.ToString(eFfour, 2).PadLeft(5, '0');
+            uint eFfive = Convert.ToUInt16(comboBoxEyeColor.SelectedIndex);
+            eyeBin += Convert.ToString(eFfive, 2).PadLeft(3, '0');
+            eyeBin += "0"; // One unknown bit
+            uint eFsix = Convert.ToUInt16(numericUpDownEyeSize.Value);
+            eyeBin += Convert.ToString(eFsix, 2).PadLeft(3, '0');
+            uint eFseven = Convert.ToUInt16(numericUpDownEyeHorizSpacing.Value);
+            eyeBin += Convert.ToString(eFseven, 2).PadLeft(4, '0');
+            eyeBin += "00000"; // five unknown bits
+
+            // Now we convert that binString into a 32 bit hex number and pad it with zeros to 8 chars
+            uint eFeight = Convert.ToUInt32(eyeBin, 2);
+            string eFnine = Convert.ToString(eFeight, 16).PadLeft(8, '0');
+            string fZ = eFnine.Substring(0, 2);
+            string fO = eFnine.Substring(2, 2);
+            string fT = eFnine.Substring(4, 2);
+            string fTh = eFnine.Substring(6, 2);
+
+            /*
+             * This section moves the variables we created into the bytearray we're saving to
+             * This bit from byte 40-43 are the eye values
+             */
+            fourzerofive[40] = System.Convert.ToByte(fZ, 16);
+            fourzerofive[41] = System.Convert.ToByte(fO, 16);
+            fourzerofive[42] = System.Convert.ToByte(fT, 16);
+            fourzerofive[43] = System.Convert.ToByte(fTh, 16);
+
+            // A NOSE HAS NO BRAIN YO
+            string nBin;
+            uint fFTone = Convert.ToUInt16(comboBoxNoseType.SelectedIndex);
+            nBin = Convert.ToString(fFTone, 2).PadLeft(4, '0');
+            uint fFTtwo = Convert.ToUInt16(numericUpDownNoseSize.Value);
+            nBin += Convert.ToString(fFTtwo, 2).PadLeft(4, '0');
+            uint fFtThree = Convert.ToUInt16(numericUpDownNoseVertPos.Value);
+            nBin += Convert.ToString(fFtThree, 2).PadLeft(5, '0');
+            nBin += "000"; // Three unknown bits
+
+            // 2 bytes for one measly 4 char nose. What a waste, def not 1337! ACTION PACKED!
+            uint fFtFour = Convert.ToUInt32(nBin, 2);
+            string fFtFive = Convert.ToString(fFtFour, 16).PadLeft(4, '0');
+            string fFtSix = fFtFive.Substring(0, 2);
+            string fFtSeven = fFtFive.Substring(2, 2);
+
+            // 44-45
+            fourzerofive[44] = System.Convert.ToByte(fFtSix, 16);
+            fourzerofive[45] = System.Convert.ToByte(fFtSeven, 16);
+
+            // AND YOU CAN EAT MY LIP
+            string lipBin;
+            uint fFtEight = Convert.ToUInt16(comboBoxLipType.SelectedIndex);
+            lipBin = Convert.ToString(fFtEight, 2).PadLeft(5, '0');
+            uint fFtNine = Convert.ToUInt16(comboBoxLipColor.SelectedIndex);
+            lipBin += Convert.ToString(fFtNine, 2).PadLeft(2, '0');
+            uint fFourty = Convert.ToUInt16(numericUpDownLipSize.Value);
+            lipBin += Convert.ToString(fFourty, 2).PadLeft(4, '0');
+            uint fFortyone = Convert.ToUInt16(numericUpDownLipVertPos.Value);
+            lipBin += Convert.ToString(fFortyone, 2).PadLeft(5, '0');
+
+            uint fFortytwo = Convert.ToUInt32(lipBin, 2);
+            string fFortythree = Convert.ToString(fFortytwo, 16).PadLeft(4, '0');
+            string fFortyfour = fFortythree.Substring(0, 2);
+            string fFortyfive = fFortythree.Substring(2, 2);
+            // Hey bahamas oh why don't you mail me your hair.
+            fourzerofive[46] = System.Convert.ToByte(fFortyfour, 16);
+            fourzerofive[47] = System.Convert.ToByte(fFortyfive, 16);
+
+            // I ain't wearing glasses. What about you? Says the blind man.
+            string glassBin;
+            uint fFortysix = Convert.ToUInt16(comboBoxGlassesType.SelectedIndex);
+            glassBin = Convert.ToString(fFortysix, 2).PadLeft(4, '0');
+            uint fFortysixColor = Convert.ToUInt16(comboBoxGlassesColor.SelectedIndex);
+            glassBin += Convert.ToString(fFortysixColor, 2).PadLeft(3, '0');
+            glassBin += "0"; // One bit of love.
+            uint fFortyseven = Convert.ToUInt16(numericUpDownGlassesSize.Value);
+            glassBin += Convert.ToString(fFortyseven, 2).PadLeft(3, '0');
+            uint fFortyeight = Convert.ToUInt16(numericUpDownGlassesVert.Value);
+            glassBin += Convert.ToString(fFortyeight, 2).PadLeft(5, '0');
+
+            uint fFortynine = Convert.ToUInt32(glassBin, 2);
+            string fFifty = Convert.ToString(fFortynine, 16).PadLeft(4, '0');
+            string fFiftyone = fFifty.Substring(0, 2);
+            string fFiftytwo = fFifty.Substring(2, 2);
+            fourzerofive[48] = System.Convert.ToByte(fFiftyone, 16);
+            fourzerofive[49] = System.Convert.ToByte(fFiftytwo, 16);
+            // ALL YOU NEED IS 11 GLASSES OF WATER A DAY.
+
+            string beardBin;
+            uint fFiftythree = Convert.ToUInt16(comboBoxMustacheType.SelectedIndex);
+            beardBin = Convert.ToString(fFiftythree, 2).PadLeft(2, '0');
+            uint fFiftyfour = Convert.ToUInt16(comboBoxBeardType.SelectedIndex);
+            beardBin += Convert.ToString(fFiftyfour, 2).PadLeft(2, '0');
+            uint fFiftyfive = Convert.ToUInt16(comboBoxFacialHairColor.SelectedIndex);
+            beardBin += Convert.ToString(fFiftyfive, 2).PadLeft(3, '0');
+            uint fFiftysix = Convert.ToUInt16(numericUpDownMustacheSize.Value);
+            beardBin += Convert.ToString(fFiftysix, 2).PadLeft(4, '0');
+            uint fFiftyseven = Convert.ToUInt16(numericUpDownMustacheVert.Value);
+            beardBin += Convert.ToString(fFiftyseven, 2).PadLeft(5, '0');
+
+            uint fFiftyeight = Convert.ToUInt32(beardBin, 2);
+            string fFiftynine = Convert.ToString(fFiftyeight, 16).PadLeft(4, '0');
+            string fSixty = fFiftynine.Substring(0, 2);
+            string fSixtyone = fFiftynine.Substring(2, 2);
+            fourzerofive[50] = System.Convert.ToByte(fSixty, 16);
+            fourzerofive[51] = System.Convert.ToByte(fSixtyone, 16);
+
+            // GERMS
+            string moleBin;
+            if (checkBoxHasMole.Checked)
+            {
+                moleBin = "1";
+            }
+            else
+            {
+                moleBin = "0";
+            }
+            uint fSixtytwo = Convert.ToUInt16(numericUpDownMoleSize.Value);
+            moleBin += Convert.ToString(fSixtytwo, 2).PadLeft(4, '0');
+            uint fSixtythree = Convert.ToUInt16(numericUpDownMoleVert.Value);
+            moleBin += Convert.ToString(fSixtythree, 2).PadLeft(5, '0');
+            uint fSixtyfour = Convert.ToUInt16(numericUpDownMoleHoriz.Value);
+            moleBin += Convert.ToString(fSixtyfour, 2).PadLeft(5, '0');
+            moleBin += "0"; // one unknown bit
+
+            uint fSixtyfive = Convert.ToUInt32(moleBin, 2);
+            string fSixtysix = Convert.ToString(fSixtyfive, 16).PadLeft(4, '0');
+            string fSixtyseven = fSixtysix.Substring(0, 2);
+            string fSixtyeight = fSixtysix.Substring(2, 2);
+            fourzerofive[52] = System.Convert.ToByte(fSixtyseven, 16);
+            fourzerofive[53] = System.Convert.ToByte(fSixtyeight, 16);
+
+            // And I said, let there be cast.
+
+            // Loop that assigns 1 byte per loop from byteDF. 54 is the mii creator's position in the file.
+            ctr = 0;
+            fne = 54;
+            byte[] byteDF = uniEncoding.GetBytes(textBoxCreator.Text.ToCharArray());
+            while (ctr < byteDF.Length)
+            {
+                // File Byte = Poolof bytes from UnicodeEnc
+                fourzerofive[fne] = byteDF[ctr];
+                // Increment the counters
+                ctr++;
+                fne++;
+            }
+
+            return fourzerofive; // Return all the bytes to be written
+        }
+
+        
+        // Okay, this bit down here is the UI. 
+
+        private void openMiiToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog miiOpenDialog = new OpenFileDialog();
+
+            miiOpenDialog.Title = "Open Mii Dump";
+            miiOpenDialog.Filter = "Mii Dumps (*.mii)|*.mii|All files (*.*)|*.*";
+            miiOpenDialog.FilterIndex = 1;
+            miiOpenDialog.RestoreDirectory = true;
+
+            if (miiOpenDialog.ShowDialog() == DialogResult.OK)
+            {
+                Files.fs = new FileStream(@miiOpenDialog.FileName, FileMode.Open);
+                Files.filePath = @miiOpenDialog.FileName;
+                Files.fileOpen = true;
+
+                InitFields();
+            }
+        }
+
+        private void saveMiiToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!Files.fileOpen)
+            {
+                SaveFileDialog miiSaveDialog = new SaveFileDialog();
+
+                miiSaveDialog.Title = "Save Mii";
+                miiSaveDialog.Filter = "Mii Dumps (*.mii)|*.mii|All files (*.*)|*.*";
+                miiSaveDialog.FilterIndex = 1;
+                miiSaveDialog.RestoreDirectory = true;
+
+                if (miiSaveDialog.ShowDialog() == DialogResult.OK)
+                {
+                    Files.fs = new FileStream(@miiSaveDialog.FileName, FileMode.Create);
+                    Files.fs.Write(WriteFile(), 0, 74); // Just get the chunk of bytes
+                    Files.filePath = @miiSaveDialog.FileName;
+                    Files.fs.Close();
+                }
+            }
+            else
+            {
+                Files.fs = new FileStream(@Files.filePath, FileMode.Create);
+                Files.fs.Write(WriteFile(), 0, 74); // Just get the chunk of bytes
+                Files.fs.Close();
+            }
+        }
+
+        private void saveMiiAsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog miiSaveDialog = new SaveFileDialog();
+
+            miiSaveDialog.Title = "Save Mii As";
+            miiSaveDialog.Filter = "Mii Dumps (*.mii)|*.mii|All files (*.*)|*.*";
+            miiSaveDialog.FilterIndex = 1;
+            miiSaveDialog.RestoreDirectory = true;
+
+            if (miiSaveDialog.ShowDialog() == DialogResult.OK)
+            {
+                Files.fs = new FileStream(miiSaveDialog.FileName, FileMode.Create);
+                Files.fs.Write(WriteFile(), 0, 74); // Just get the chunk of bytes
+                Files.fs.Close();
+            }
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Just close the damn thing.
+            Close();
+        }
+    
+        private void contentsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("readme.txt");
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AboutBox msgBox = new AboutBox();
+
+            msgBox.ShowDialog();
+        }
+
+        private void trackBarHeight_Scroll(object sender, EventArgs e)
+        {
+            textBoxHeight.Text = trackBarHeight.Value.ToString();
+        }
+
+        private void trackBarWeight_Scroll(object sender, EventArgs e)
+        {
+            textBoxWeight.Text = trackBarWeight.Value.ToString();
+        }
+        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start(@"./UserGuide/index.html");
+        }
+
+        /*
+         * This bit of code is a mess of loops; referring to another file for substitution
+         * 
+         * Open ID.txt, a text file in the same dir. Format is "FFFFFFFF:Name" where F is
+         * the SystemID in hex and Name is the name. A new line for every entry should work
+         */
+        private void buttonFindID_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string codeline;
+                string[] haxoredFile;
+                bool matchFound = false;
+
+                // Open a FileStream to ID.txt and open a StreamReader to get individual lines
+                FileStream idTxt = new FileStream("id.txt", FileMode.Open, FileAccess.Read);
+                StreamReader sr = new StreamReader(idTxt);
+                /*
+                 * While loop; we read the file line by line.
+                 * If the code matches, it offers to set the creator name to the name on that line.
+                 */
+                while ((codeline = sr.ReadLine()) != null)
+                {
+                    // Set a codeline from the ID.txt file, split by colons
+                    string parseLine = codeline;
+                    haxoredFile = parseLine.Split(':');
+                    /*
+                     * Index 0 is the code; index 1 is who it belongs to.
+                     */
+                    if(System.Convert.ToString(haxoredFile[0]).Equals(textBoxSystemID.Text.ToUpper()))
+                    {
+                        matchFound = true;
+                        Console.WriteLine("Match found in id.txt; Mii Origin is " + System.Convert.ToString(haxoredFile[1]) + "'s Wii.");
+                        // Throw up a message box
+                        DialogResult FindIDDR = MessageBox.Show("A creator match was found in ID.txt; Mii Origin is " + System.Convert.ToString(haxoredFile[1]) + "'s Wii.\nChange Creator box to " + System.Convert.ToString(haxoredFile[1]) + "?", "Match Found", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        if (FindIDDR == DialogResult.Yes)
+                        {
+                            textBoxCreator.Text = System.Convert.ToString(haxoredFile[1]);
+                        }
+                        // Should break out of the loop as the match was found
+                        break;
+                    }
+                }
+                /*
+                 * If there was no match, say so.
+                 */
+                if (!matchFound)
+                {
+                    MessageBox.Show("No match was found. Time to ask around on the Internet.", "No Match Found", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch
+            {
+                /*
+                 * Uh oh. id.txt could not be read.
+                 */
+                MessageBox.Show("id.txt was not found in the current directory. In order to use this function, you must have an id.txt. See the manual for more information.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+    }
+}
