@@ -171,7 +171,7 @@ namespace Mii_Editor
             /*
              * Convert bits 3-5 straight from decimal to make the skin colour. Have validity checking.
              */
-            if (System.Convert.ToUInt16(binField1.Substring(3, 3), 2) < 7)
+            if (System.Convert.ToUInt16(binField1.Substring(3, 3), 2) < 6)
             {
                 comboBoxSkinColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(3, 3), 2);
             }
@@ -270,7 +270,7 @@ namespace Mii_Editor
             /*
              * Convert the first 5 bits to a decimal value and use that as the eyebrow type
              */
-            if (System.Convert.ToUInt16(binField1.Substring(0, 5), 2) < 32)
+            if (System.Convert.ToUInt16(binField1.Substring(0, 5), 2) < 24)
             {
                 comboBoxEyebrowType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 5), 2);
             }
@@ -288,7 +288,7 @@ namespace Mii_Editor
             }
             else
             {
-                MessageBox.Show("This Mii has an invalid eyebrow rotation [" + System.Convert.ToUInt16(binField1.Substring(7, 4), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("This Mii has an invalid eyebrow rotation [" + System.Convert.ToUInt16(binField1.Substring(6, 4), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 numericUpDownEyebrowRot.Value = 0;
             }
             /*
@@ -312,7 +312,7 @@ namespace Mii_Editor
             }
             else
             {
-                MessageBox.Show("This Mii has an invalid eyebrow size [" + System.Convert.ToUInt16(binField1.Substring(20, 4), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("This Mii has an invalid eyebrow size [" + System.Convert.ToUInt16(binField1.Substring(19, 4), 2) + "]. Resetting to 0.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 numericUpDownEyebrowSize.Value = 0;
             }
             /*
@@ -330,7 +330,7 @@ namespace Mii_Editor
             /*
              * bits 28-31 make up the horizontal spacing
              */
-            if (System.Convert.ToUInt16(binField1.Substring(28, 4), 2) < 24)
+            if (System.Convert.ToUInt16(binField1.Substring(28, 4), 2) < 13)
             {
                 numericUpDownEyebrowHorizSpacing.Value = System.Convert.ToUInt16(binField1.Substring(28, 4), 2);
             }
@@ -384,7 +384,7 @@ namespace Mii_Editor
             }
             else
             {
-                MessageBox.Show("This Mii has an invalid eye vertical position [" + System.Convert.ToUInt16(binField1.Substring(10, 5), 2) + "]. Resetting to 12.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("This Mii has an invalid eye vertical position [" + System.Convert.ToUInt16(binField1.Substring(11, 5), 2) + "]. Resetting to 12.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 numericUpDownEyeVertPos.Value = 12; // Straight off my Wii
             }
             /*
@@ -498,7 +498,7 @@ namespace Mii_Editor
             /*
              * bits 5-6 is the lip colour in decimal
              */
-            if (System.Convert.ToUInt16(binField1.Substring(5, 2), 2) < 4)
+            if (System.Convert.ToUInt16(binField1.Substring(5, 2), 2) < 3)
             {
                 comboBoxLipColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(5, 2), 2);
             }
@@ -546,7 +546,7 @@ namespace Mii_Editor
             /*
              * bits 0-3 is the glasses type in decimal
              */
-            if (System.Convert.ToUInt16(binField1.Substring(0, 4), 2) < 24)
+            if (System.Convert.ToUInt16(binField1.Substring(0, 4), 2) < 9)
             {
                 comboBoxGlassesType.SelectedIndex = Convert.ToUInt16(binField1.Substring(0, 4), 2);
             }
@@ -558,7 +558,7 @@ namespace Mii_Editor
             /*
              * bits 4-6 is the glasses colour in decimal (6 possible... VERY YELLOW AND SHINY)
              */
-            if (System.Convert.ToUInt16(binField1.Substring(4, 3), 2) < 24)
+            if (System.Convert.ToUInt16(binField1.Substring(4, 3), 2) < 6)
             {
                 comboBoxGlassesColor.SelectedIndex = Convert.ToUInt16(binField1.Substring(4, 3), 2);
             }
