@@ -1240,6 +1240,7 @@ namespace Mii_Editor
                         break;
                     }
                 }
+                sr.Close(); // Close id.txt so that it can be edited while the editor runs
                 /*
                  * If there was no match, say so.
                  */
