@@ -142,7 +142,6 @@ namespace Mii_Editor.Tests
         [Fact]
         public void StartShowsTheMainWindowWithItsEightTabs()
         {
-            Files.fileOpen = false;
             string title = null;
             string[] tabs = null;
             Timer timer = new Timer();
