@@ -1134,16 +1134,18 @@ namespace Mii_Editor
 
                 if (miiSaveDialog.ShowDialog() == DialogResult.OK)
                 {
+                    byte[] miiBytes = WriteFile(); // Just get the chunk of bytes, before the file is emptied
                     Files.fs = new FileStream(@miiSaveDialog.FileName, FileMode.Create);
-                    Files.fs.Write(WriteFile(), 0, 74); // Just get the chunk of bytes
+                    Files.fs.Write(miiBytes, 0, 74);
                     Files.filePath = @miiSaveDialog.FileName;
                     Files.fs.Close();
                 }
             }
             else
             {
+                byte[] miiBytes = WriteFile(); // Just get the chunk of bytes, before the file is emptied
                 Files.fs = new FileStream(@Files.filePath, FileMode.Create);
-                Files.fs.Write(WriteFile(), 0, 74); // Just get the chunk of bytes
+                Files.fs.Write(miiBytes, 0, 74);
                 Files.fs.Close();
             }
         }
@@ -1159,8 +1161,9 @@ namespace Mii_Editor
 
             if (miiSaveDialog.ShowDialog() == DialogResult.OK)
             {
+                byte[] miiBytes = WriteFile(); // Just get the chunk of bytes, before the file is emptied
                 Files.fs = new FileStream(miiSaveDialog.FileName, FileMode.Create);
-                Files.fs.Write(WriteFile(), 0, 74); // Just get the chunk of bytes
+                Files.fs.Write(miiBytes, 0, 74);
                 Files.fs.Close();
             }
         }

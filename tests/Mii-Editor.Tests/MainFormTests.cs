@@ -228,6 +228,12 @@ namespace Mii_Editor.Tests
                 Assert.Empty(Click(form, "saveMiiToolStripMenuItem"));
 
                 Assert.Equal(Mii("Edited", "Maker"), File.ReadAllBytes(Files.filePath));
+
+                /* A field that cannot be written leaves the file as it was. */
+                Get<TextBox>(form, "textBoxMiiID").Text = "123";
+                Record.Exception(() => Click(form, "saveMiiToolStripMenuItem"));
+
+                Assert.Equal(Mii("Edited", "Maker"), File.ReadAllBytes(Files.filePath));
             }
         }
 
