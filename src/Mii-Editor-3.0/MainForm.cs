@@ -1117,7 +1117,14 @@ namespace Mii_Editor
                 Files.filePath = @miiOpenDialog.FileName;
                 Files.fileOpen = true;
 
-                InitFields();
+                try
+                {
+                    InitFields();
+                }
+                finally
+                {
+                    Files.fs.Close(); // Also when the file could not be read, so that it is not left locked
+                }
             }
         }
 
