@@ -1215,6 +1215,7 @@ namespace Mii_Editor
          */
         private void buttonFindID_Click(object sender, EventArgs e)
         {
+            StreamReader sr = null;
             try
             {
                 string codeline;
@@ -1223,7 +1224,7 @@ namespace Mii_Editor
 
                 // Open a FileStream to ID.txt and open a StreamReader to get individual lines
                 FileStream idTxt = new FileStream("id.txt", FileMode.Open, FileAccess.Read);
-                StreamReader sr = new StreamReader(idTxt);
+                sr = new StreamReader(idTxt);
                 /*
                  * While loop; we read the file line by line.
                  * If the code matches, it offers to set the creator name to the name on that line.
@@ -1250,7 +1251,6 @@ namespace Mii_Editor
                         break;
                     }
                 }
-                sr.Close(); // Close id.txt so that it can be edited while the editor runs
                 /*
                  * If there was no match, say so.
                  */
@@ -1259,12 +1259,26 @@ namespace Mii_Editor
                     MessageBox.Show("No match was found. Time to ask around on the Internet.", "No Match Found", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            catch
+            catch (FileNotFoundException)
             {
                 /*
-                 * Uh oh. id.txt could not be read.
+                 * Uh oh. id.txt could not be found.
                  */
                 MessageBox.Show("id.txt was not found in the current directory. In order to use this function, you must have an id.txt. See the manual for more information.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            catch (Exception ex)
+            {
+                /*
+                 * id.txt is there, but could not be read.
+                 */
+                MessageBox.Show("id.txt could not be read: " + ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                if (sr != null)
+                {
+                    sr.Close(); // Close id.txt so that it can be edited while the editor runs
+                }
             }
         }
     }
