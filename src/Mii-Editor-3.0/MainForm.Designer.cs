@@ -540,7 +540,7 @@ namespace Mii_Editor
             "Yellow",
             "Red",
             "Pink",
-            "Red",
+            "Brown",
             "Black"});
             this.comboBoxSkinColor.Location = new System.Drawing.Point(84, 96);
             this.comboBoxSkinColor.Name = "comboBoxSkinColor";
