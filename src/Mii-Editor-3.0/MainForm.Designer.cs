@@ -33,7 +33,7 @@ namespace Mii_Editor
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contentsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.userGuideToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl1 = new System.Windows.Forms.TabControl();
@@ -119,7 +119,7 @@ namespace Mii_Editor
             this.labelNoseType = new System.Windows.Forms.Label();
             this.tabPageFacialHair = new System.Windows.Forms.TabPage();
             this.numericUpDownMustacheVert = new System.Windows.Forms.NumericUpDown();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelMustacheVert = new System.Windows.Forms.Label();
             this.numericUpDownMustacheSize = new System.Windows.Forms.NumericUpDown();
             this.labelMustacheSize = new System.Windows.Forms.Label();
             this.labelFacialHairColor = new System.Windows.Forms.Label();
@@ -243,7 +243,7 @@ namespace Mii_Editor
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.contentsToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.userGuideToolStripMenuItem,
             this.toolStripSeparator1,
             this.aboutToolStripMenuItem});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
@@ -259,12 +259,12 @@ namespace Mii_Editor
             this.contentsToolStripMenuItem.Text = "&Contents...";
             this.contentsToolStripMenuItem.Click += new System.EventHandler(this.contentsToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // userGuideToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(172, 22);
-            this.toolStripMenuItem1.Text = "User Guide...";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.userGuideToolStripMenuItem.Name = "userGuideToolStripMenuItem";
+            this.userGuideToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.userGuideToolStripMenuItem.Text = "User Guide...";
+            this.userGuideToolStripMenuItem.Click += new System.EventHandler(this.userGuideToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
@@ -1453,7 +1453,7 @@ namespace Mii_Editor
             // tabPageFacialHair
             // 
             this.tabPageFacialHair.Controls.Add(this.numericUpDownMustacheVert);
-            this.tabPageFacialHair.Controls.Add(this.label1);
+            this.tabPageFacialHair.Controls.Add(this.labelMustacheVert);
             this.tabPageFacialHair.Controls.Add(this.numericUpDownMustacheSize);
             this.tabPageFacialHair.Controls.Add(this.labelMustacheSize);
             this.tabPageFacialHair.Controls.Add(this.labelFacialHairColor);
@@ -1488,14 +1488,14 @@ namespace Mii_Editor
             0,
             0});
             // 
-            // label1
+            // labelMustacheVert
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(140, 88);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(53, 13);
-            this.label1.TabIndex = 8;
-            this.label1.Text = "Vert. Pos.";
+            this.labelMustacheVert.AutoSize = true;
+            this.labelMustacheVert.Location = new System.Drawing.Point(140, 88);
+            this.labelMustacheVert.Name = "labelMustacheVert";
+            this.labelMustacheVert.Size = new System.Drawing.Size(53, 13);
+            this.labelMustacheVert.TabIndex = 8;
+            this.labelMustacheVert.Text = "Vert. Pos.";
             // 
             // numericUpDownMustacheSize
             // 
@@ -1993,9 +1993,9 @@ namespace Mii_Editor
         private System.Windows.Forms.ComboBox comboBoxMustacheType;
         private System.Windows.Forms.Label labelMustacheSize;
         private System.Windows.Forms.NumericUpDown numericUpDownMustacheVert;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelMustacheVert;
         private System.Windows.Forms.NumericUpDown numericUpDownMustacheSize;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem userGuideToolStripMenuItem;
         private System.Windows.Forms.Button buttonFindID;
     }
 }

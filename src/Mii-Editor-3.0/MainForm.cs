@@ -1202,7 +1202,7 @@ namespace Mii_Editor
         {
             textBoxWeight.Text = trackBarWeight.Value.ToString();
         }
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void userGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start(@"./UserGuide/index.html");
         }
