@@ -63,13 +63,13 @@ namespace Mii_Editor
             /*
              * Convert 4 bit binary number into decimal for Birthday Month
              */
-            UInt16 tempdec3 = Convert.ToUInt16(binField1.Substring(2, 4), 2);
-            textBoxMonth.Text = System.Convert.ToString(tempdec3);
+            UInt16 month = Convert.ToUInt16(binField1.Substring(2, 4), 2);
+            textBoxMonth.Text = System.Convert.ToString(month);
             /*
              * Convert 5 bit binary number into decimal for Birthday Day
              */
-            UInt16 tempdec4 = Convert.ToUInt16(binField1.Substring(6, 5), 2);
-            textBoxDay.Text = System.Convert.ToString(tempdec4);
+            UInt16 day = Convert.ToUInt16(binField1.Substring(6, 5), 2);
+            textBoxDay.Text = System.Convert.ToString(day);
             /*
              * Convert 4 bit binary number into decimal for Favorite Color
              * Add in validity checking
@@ -107,42 +107,42 @@ namespace Mii_Editor
              * Read the next two bytes one at a time and set them to a trackBar and a TextBox
              */
             Files.fs.Position = 22;
-            uint mediField1 = (uint)Files.fs.ReadByte();
-            uint mediField2 = (uint)Files.fs.ReadByte();
-            textBoxHeight.Text = mediField1.ToString();
-            textBoxWeight.Text = mediField2.ToString();
-            trackBarHeight.Value = (int)mediField1;
-            trackBarWeight.Value = (int)mediField2;
+            uint height = (uint)Files.fs.ReadByte();
+            uint weight = (uint)Files.fs.ReadByte();
+            textBoxHeight.Text = height.ToString();
+            textBoxWeight.Text = weight.ToString();
+            trackBarHeight.Value = (int)height;
+            trackBarWeight.Value = (int)weight;
             /*
              * Read the next 4 bytes and get the Mii ID. Pad with 0s.
              */
             Files.fs.Position = 24;
-            byte[] francis = new byte[4];
+            byte[] miiIDBytes = new byte[4];
             for (i = 0; i < 4; i++)
             {
-                francis[i] = System.Convert.ToByte(Files.fs.ReadByte());
+                miiIDBytes[i] = System.Convert.ToByte(Files.fs.ReadByte());
             }
-            string daniel = "";
+            string miiIDHex = "";
             for (i = 0; i < 4; i++)
             {
-                daniel += string.Format("{0:x2}", francis[i]);
+                miiIDHex += string.Format("{0:x2}", miiIDBytes[i]);
             }
-            textBoxMiiID.Text = daniel.ToUpper();
+            textBoxMiiID.Text = miiIDHex.ToUpper();
             /*
              * Read the next 4 bytes and get the Console ID. Pad with 0s.
              */
             Files.fs.Position = 28;
-            byte[] arthur = new byte[4];
+            byte[] systemIDBytes = new byte[4];
             for (i = 0; i < 4; i++)
             {
-                arthur[i] = System.Convert.ToByte(Files.fs.ReadByte());
+                systemIDBytes[i] = System.Convert.ToByte(Files.fs.ReadByte());
             }
-            string james = "";
+            string systemIDHex = "";
             for (i = 0; i < 4; i++)
             {
-                james += string.Format("{0:x2}", arthur[i]);
+                systemIDHex += string.Format("{0:x2}", systemIDBytes[i]);
             }
-            textBoxSystemID.Text = james.ToUpper();
+            textBoxSystemID.Text = systemIDHex.ToUpper();
             /*
              * Read the next two bytes and turn them into hex format. Override that into a binary string.
              */
