@@ -1219,7 +1219,7 @@ namespace Mii_Editor
             try
             {
                 string codeline;
-                string[] haxoredFile;
+                string[] idEntry;
                 bool matchFound = false;
 
                 // Open a FileStream to ID.txt and open a StreamReader to get individual lines
@@ -1232,20 +1232,19 @@ namespace Mii_Editor
                 while ((codeline = sr.ReadLine()) != null)
                 {
                     // Set a codeline from the ID.txt file, split by colons
-                    string parseLine = codeline;
-                    haxoredFile = parseLine.Split(':');
+                    idEntry = codeline.Split(':');
                     /*
                      * Index 0 is the code; index 1 is who it belongs to.
                      */
-                    if(System.Convert.ToString(haxoredFile[0]).Equals(textBoxSystemID.Text.ToUpper()))
+                    if(idEntry[0].Equals(textBoxSystemID.Text.ToUpper()))
                     {
                         matchFound = true;
-                        Console.WriteLine("Match found in id.txt; Mii Origin is " + System.Convert.ToString(haxoredFile[1]) + "'s Wii.");
+                        Console.WriteLine("Match found in id.txt; Mii Origin is " + idEntry[1] + "'s Wii.");
                         // Throw up a message box
-                        DialogResult FindIDDR = MessageBox.Show("A creator match was found in ID.txt; Mii Origin is " + System.Convert.ToString(haxoredFile[1]) + "'s Wii.\nChange Creator box to " + System.Convert.ToString(haxoredFile[1]) + "?", "Match Found", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        DialogResult FindIDDR = MessageBox.Show("A creator match was found in ID.txt; Mii Origin is " + idEntry[1] + "'s Wii.\nChange Creator box to " + idEntry[1] + "?", "Match Found", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (FindIDDR == DialogResult.Yes)
                         {
-                            textBoxCreator.Text = System.Convert.ToString(haxoredFile[1]);
+                            textBoxCreator.Text = idEntry[1];
                         }
                         // Should break out of the loop as the match was found
                         break;
