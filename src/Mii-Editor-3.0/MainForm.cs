@@ -782,77 +782,74 @@ namespace Mii_Editor
         public byte[] WriteFile()
         {
             // Store .mii in a 74 byte array
-            byte[] fourzerofive = new byte[74];
+            byte[] miiBytes = new byte[74];
             System.Text.UnicodeEncoding uniEncoding = new System.Text.UnicodeEncoding(true, true);
 
             // Validity flag is 0, then the gender flag
-            string zeroone = "";
-            zeroone = "0";
+            string infoBin = "0";
             if (radioButtonFemale.Checked)
             {
-                zeroone += "1";
+                infoBin += "1";
             }
             else
             {
-                zeroone += "0";
+                infoBin += "0";
             }
 
             // Month and Date are next in binary
-            uint oneone = System.Convert.ToUInt16(textBoxMonth.Text, 10);
-            zeroone += System.Convert.ToString(oneone, 2).PadLeft(4, '0');
-            uint onetwo = System.Convert.ToUInt16(textBoxDay.Text, 10);
-            zeroone += System.Convert.ToString(onetwo, 2).PadLeft(5, '0');
+            uint month = System.Convert.ToUInt16(textBoxMonth.Text, 10);
+            infoBin += System.Convert.ToString(month, 2).PadLeft(4, '0');
+            uint day = System.Convert.ToUInt16(textBoxDay.Text, 10);
+            infoBin += System.Convert.ToString(day, 2).PadLeft(5, '0');
 
             // Fav color is next in binary
-            uint toneoh = System.Convert.ToUInt16(comboBoxFavColor.SelectedIndex);
-            zeroone += System.Convert.ToString(toneoh, 2).PadLeft(4, '0');
+            uint favColor = System.Convert.ToUInt16(comboBoxFavColor.SelectedIndex);
+            infoBin += System.Convert.ToString(favColor, 2).PadLeft(4, '0');
             // Padding after favCol
-            zeroone += "0";
+            infoBin += "0";
 
-            // We now have our binary string zeroone (which is 16 chars long) and we need to convert it into a hex string we can use.
-            uint hexfour = Convert.ToUInt32(zeroone, 2); // As a uint that represents it's .NET value AS CONVERTED IN INT (0-65535)
-            string hexthree = Convert.ToString(hexfour, 16).PadLeft(4, '0'); // TO BASE 16 HEX AND PADDED TO 4 CHARACTERS
+            // We now have our binary string infoBin (which is 16 chars long) and we need to convert it into a hex string we can use.
+            uint infoValue = Convert.ToUInt32(infoBin, 2); // As a uint that represents it's .NET value AS CONVERTED IN INT (0-65535)
+            string infoHex = Convert.ToString(infoValue, 16).PadLeft(4, '0'); // TO BASE 16 HEX AND PADDED TO 4 CHARACTERS
 
             /*
              * Convert from hex*2 into bytes
              */
-            string df = hexthree.Substring(0, 2);
-            string ft = hexthree.Substring(2, 2);
-            fourzerofive[0] = System.Convert.ToByte(df, 16);
-            fourzerofive[1] = System.Convert.ToByte(ft, 16);
+            miiBytes[0] = System.Convert.ToByte(infoHex.Substring(0, 2), 16);
+            miiBytes[1] = System.Convert.ToByte(infoHex.Substring(2, 2), 16);
             // And I said, let there be cast.
 
-            // Loop that assigns 1 byte per loop from byteD. 2 is the mii name's position in the file.
+            // Loop that assigns 1 byte per loop from nameBytes. 2 is the mii name's position in the file.
             int ctr = 0;
-            int fne = 2;
-            byte[] byteD = uniEncoding.GetBytes(textBoxName.Text.ToCharArray());
-            while (ctr < byteD.Length)
+            int filePos = 2;
+            byte[] nameBytes = uniEncoding.GetBytes(textBoxName.Text.ToCharArray());
+            while (ctr < nameBytes.Length)
             {
                 // File Byte = Poolof bytes from UnicodeEnc
-                fourzerofive[fne] = byteD[ctr];
+                miiBytes[filePos] = nameBytes[ctr];
                 // Increment the counters
                 ctr++;
-                fne++;
+                filePos++;
             }
 
-            fourzerofive[22] = System.Convert.ToByte(textBoxHeight.Text);
-            fourzerofive[23] = System.Convert.ToByte(textBoxWeight.Text);
+            miiBytes[22] = System.Convert.ToByte(textBoxHeight.Text);
+            miiBytes[23] = System.Convert.ToByte(textBoxWeight.Text);
 
             /*
              * IDs are next in the lineup since they're just straight bytes
              */
-            string toEight = textBoxMiiID.Text;
-            fourzerofive[24] = System.Convert.ToByte(toEight.Substring(0, 2), 16);
-            fourzerofive[25] = System.Convert.ToByte(toEight.Substring(2, 2), 16);
-            fourzerofive[26] = System.Convert.ToByte(toEight.Substring(4, 2), 16);
-            fourzerofive[27] = System.Convert.ToByte(toEight.Substring(6, 2), 16);
+            string miiID = textBoxMiiID.Text;
+            miiBytes[24] = System.Convert.ToByte(miiID.Substring(0, 2), 16);
+            miiBytes[25] = System.Convert.ToByte(miiID.Substring(2, 2), 16);
+            miiBytes[26] = System.Convert.ToByte(miiID.Substring(4, 2), 16);
+            miiBytes[27] = System.Convert.ToByte(miiID.Substring(6, 2), 16);
 
             // Console ID is next
-            string tNine = textBoxSystemID.Text;
-            fourzerofive[28] = System.Convert.ToByte(tNine.Substring(0, 2), 16);
-            fourzerofive[29] = System.Convert.ToByte(tNine.Substring(2, 2), 16);
-            fourzerofive[30] = System.Convert.ToByte(tNine.Substring(4, 2), 16);
-            fourzerofive[31] = System.Convert.ToByte(tNine.Substring(6, 2), 16);
+            string systemID = textBoxSystemID.Text;
+            miiBytes[28] = System.Convert.ToByte(systemID.Substring(0, 2), 16);
+            miiBytes[29] = System.Convert.ToByte(systemID.Substring(2, 2), 16);
+            miiBytes[30] = System.Convert.ToByte(systemID.Substring(4, 2), 16);
+            miiBytes[31] = System.Convert.ToByte(systemID.Substring(6, 2), 16);
 
             // Here comes next section of data: Face Shape, Skin Colour, Facial Features, and Mingle
 
@@ -860,12 +857,12 @@ namespace Mii_Editor
              * This section takes the values from the fields and converts them to binary strings
              */
             string binString;
-            uint fThree = Convert.ToUInt16(comboBoxHeadShape.SelectedIndex);
-            binString = Convert.ToString(fThree, 2).PadLeft(3, '0');
-            uint fFour = Convert.ToUInt16(comboBoxSkinColor.SelectedIndex);
-            binString += Convert.ToString(fFour, 2).PadLeft(3, '0');
-            uint fFive = Convert.ToUInt16(comboBoxFacialFeatures.SelectedIndex);
-            binString += Convert.ToString(fFive, 2).PadLeft(4, '0');
+            uint headShape = Convert.ToUInt16(comboBoxHeadShape.SelectedIndex);
+            binString = Convert.ToString(headShape, 2).PadLeft(3, '0');
+            uint skinColor = Convert.ToUInt16(comboBoxSkinColor.SelectedIndex);
+            binString += Convert.ToString(skinColor, 2).PadLeft(3, '0');
+            uint facialFeatures = Convert.ToUInt16(comboBoxFacialFeatures.SelectedIndex);
+            binString += Convert.ToString(facialFeatures, 2).PadLeft(4, '0');
             binString += "000"; // 3 unknown bits
             if (checkBoxMingle.Checked)
             {
@@ -878,22 +875,20 @@ namespace Mii_Editor
             binString += "00"; // 2 more unknown bits
 
             // Now we convert that binString into a 16 bit hex number and pad it with zeros to 4 chars
-            uint fSix = Convert.ToUInt32(binString, 2);
-            string fSeven = Convert.ToString(fSix, 16).PadLeft(4, '0');
-            string fEight = fSeven.Substring(0, 2);
-            string fNine = fSeven.Substring(2, 2);
-            // Now add the hex to four thirty two
-            fourzerofive[32] = System.Convert.ToByte(fEight, 16);
-            fourzerofive[33] = System.Convert.ToByte(fNine, 16);
+            uint faceValue = Convert.ToUInt32(binString, 2);
+            string faceHex = Convert.ToString(faceValue, 16).PadLeft(4, '0');
+            // Now add the hex to bytes 32-33
+            miiBytes[32] = System.Convert.ToByte(faceHex.Substring(0, 2), 16);
+            miiBytes[33] = System.Convert.ToByte(faceHex.Substring(2, 2), 16);
 
             /*
              * This section takes the values from the fields and converts them to binary strings
              */
             string hairBin;
-            uint hairFourteen = Convert.ToUInt16(comboBoxHairType.SelectedIndex);
-            hairBin = Convert.ToString(hairFourteen, 2).PadLeft(7, '0');
-            uint hairFifteen = Convert.ToUInt16(comboBoxHairColor.SelectedIndex);
-            hairBin += Convert.ToString(hairFifteen, 2).PadLeft(3, '0');
+            uint hairType = Convert.ToUInt16(comboBoxHairType.SelectedIndex);
+            hairBin = Convert.ToString(hairType, 2).PadLeft(7, '0');
+            uint hairColor = Convert.ToUInt16(comboBoxHairColor.SelectedIndex);
+            hairBin += Convert.ToString(hairColor, 2).PadLeft(3, '0');
             if (checkBoxMirroredHair.Checked)
             {
                 hairBin += "1"; // Mirrored hair
@@ -905,156 +900,138 @@ namespace Mii_Editor
             hairBin += "00000"; // Five unknown bits
 
             // Now we convert that binString into a 16 bit hex number and pad it with zeros to 4 chars
-            uint hairSixteen = Convert.ToUInt32(hairBin, 2);
-            string hairSeventeen = Convert.ToString(hairSixteen, 16).PadLeft(4, '0');
-            string hairEighteen = hairSeventeen.Substring(0, 2);
-            string hairNineteen = hairSeventeen.Substring(2, 2);
-            // Four thirty four
-            fourzerofive[34] = System.Convert.ToByte(hairEighteen, 16);
-            fourzerofive[35] = System.Convert.ToByte(hairNineteen, 16);
+            uint hairValue = Convert.ToUInt32(hairBin, 2);
+            string hairHex = Convert.ToString(hairValue, 16).PadLeft(4, '0');
+            // Bytes 34-35
+            miiBytes[34] = System.Convert.ToByte(hairHex.Substring(0, 2), 16);
+            miiBytes[35] = System.Convert.ToByte(hairHex.Substring(2, 2), 16);
 
             // NEXT HERE IS EYEBROWS. Can you guess what this looks like?
             string ebrowBin;
-            uint eTwent = Convert.ToUInt16(comboBoxEyebrowType.SelectedIndex);
-            ebrowBin = Convert.ToString(eTwent, 2).PadLeft(5, '0');
+            uint eyebrowType = Convert.ToUInt16(comboBoxEyebrowType.SelectedIndex);
+            ebrowBin = Convert.ToString(eyebrowType, 2).PadLeft(5, '0');
             ebrowBin += "0";
-            uint eTone = Convert.ToUInt16(numericUpDownEyebrowRot.Value);
-            ebrowBin += Convert.ToString(eTone, 2).PadLeft(4, '0');
+            uint eyebrowRotation = Convert.ToUInt16(numericUpDownEyebrowRot.Value);
+            ebrowBin += Convert.ToString(eyebrowRotation, 2).PadLeft(4, '0');
             ebrowBin += "000000"; // Six unknown bits
-            uint eTtwo = Convert.ToUInt16(comboBoxEyebrowColor.SelectedIndex);
-            ebrowBin += Convert.ToString(eTtwo, 2).PadLeft(3, '0');
-            uint eTthree = Convert.ToUInt16(numericUpDownEyebrowSize.Value);
-            ebrowBin += Convert.ToString(eTthree, 2).PadLeft(4, '0');
-            uint eTfour = Convert.ToUInt16(numericUpDownEyebrowVertPosition.Value);
-            ebrowBin += Convert.ToString(eTfour, 2).PadLeft(5, '0');
-            uint eTfive = Convert.ToUInt16(numericUpDownEyebrowHorizSpacing.Value);
-            ebrowBin += Convert.ToString(eTfive, 2).PadLeft(4, '0');
+            uint eyebrowColor = Convert.ToUInt16(comboBoxEyebrowColor.SelectedIndex);
+            ebrowBin += Convert.ToString(eyebrowColor, 2).PadLeft(3, '0');
+            uint eyebrowSize = Convert.ToUInt16(numericUpDownEyebrowSize.Value);
+            ebrowBin += Convert.ToString(eyebrowSize, 2).PadLeft(4, '0');
+            uint eyebrowVertPos = Convert.ToUInt16(numericUpDownEyebrowVertPosition.Value);
+            ebrowBin += Convert.ToString(eyebrowVertPos, 2).PadLeft(5, '0');
+            uint eyebrowHorizSpacing = Convert.ToUInt16(numericUpDownEyebrowHorizSpacing.Value);
+            ebrowBin += Convert.ToString(eyebrowHorizSpacing, 2).PadLeft(4, '0');
 
             // Now we convert that binString into a 32 bit hex number and pad it with zeros to 8 chars
-            uint eTsix = Convert.ToUInt32(ebrowBin, 2);
-            string eTseven = Convert.ToString(eTsix, 16).PadLeft(8, '0');
-            string eTeight = eTseven.Substring(0, 2);
-            string eTnine = eTseven.Substring(2, 2);
-            string eFzero = eTseven.Substring(4, 2);
-            string eFone = eTseven.Substring(6, 2);
-            // Four thirty six bitches ho
-            fourzerofive[36] = System.Convert.ToByte(eTeight, 16);
-            fourzerofive[37] = System.Convert.ToByte(eTnine, 16);
-            fourzerofive[38] = System.Convert.ToByte(eFzero, 16);
-            fourzerofive[39] = System.Convert.ToByte(eFone, 16);
+            uint ebrowValue = Convert.ToUInt32(ebrowBin, 2);
+            string ebrowHex = Convert.ToString(ebrowValue, 16).PadLeft(8, '0');
+            // Bytes 36-39
+            miiBytes[36] = System.Convert.ToByte(ebrowHex.Substring(0, 2), 16);
+            miiBytes[37] = System.Convert.ToByte(ebrowHex.Substring(2, 2), 16);
+            miiBytes[38] = System.Convert.ToByte(ebrowHex.Substring(4, 2), 16);
+            miiBytes[39] = System.Convert.ToByte(ebrowHex.Substring(6, 2), 16);
 
             // MOTHA F'ING EYES
             string eyeBin;
-            uint eFtwo = Convert.ToUInt16((comboBoxEyeType.SelectedIndex));
-            eyeBin = Convert.ToString(eFtwo, 2).PadLeft(6, '0');
+            uint eyeType = Convert.ToUInt16(comboBoxEyeType.SelectedIndex);
+            eyeBin = Convert.ToString(eyeType, 2).PadLeft(6, '0');
             eyeBin += "00";
-            uint eFthree = Convert.ToUInt16(numericUpDownEyeRotation.Value);
-            eyeBin += Convert.ToString(eFthree, 2).PadLeft(3, '0');
-            uint eFfour = Convert.ToUInt16(numericUpDownEyeVertPos.Value);
-            eyeBin += Convert.ToString(eFfour, 2).PadLeft(5, '0');
-            uint eFfive = Convert.ToUInt16(comboBoxEyeColor.SelectedIndex);
-            eyeBin += Convert.ToString(eFfive, 2).PadLeft(3, '0');
+            uint eyeRotation = Convert.ToUInt16(numericUpDownEyeRotation.Value);
+            eyeBin += Convert.ToString(eyeRotation, 2).PadLeft(3, '0');
+            uint eyeVertPos = Convert.ToUInt16(numericUpDownEyeVertPos.Value);
+            eyeBin += Convert.ToString(eyeVertPos, 2).PadLeft(5, '0');
+            uint eyeColor = Convert.ToUInt16(comboBoxEyeColor.SelectedIndex);
+            eyeBin += Convert.ToString(eyeColor, 2).PadLeft(3, '0');
             eyeBin += "0"; // One unknown bit
-            uint eFsix = Convert.ToUInt16(numericUpDownEyeSize.Value);
-            eyeBin += Convert.ToString(eFsix, 2).PadLeft(3, '0');
-            uint eFseven = Convert.ToUInt16(numericUpDownEyeHorizSpacing.Value);
-            eyeBin += Convert.ToString(eFseven, 2).PadLeft(4, '0');
+            uint eyeSize = Convert.ToUInt16(numericUpDownEyeSize.Value);
+            eyeBin += Convert.ToString(eyeSize, 2).PadLeft(3, '0');
+            uint eyeHorizSpacing = Convert.ToUInt16(numericUpDownEyeHorizSpacing.Value);
+            eyeBin += Convert.ToString(eyeHorizSpacing, 2).PadLeft(4, '0');
             eyeBin += "00000"; // five unknown bits
 
             // Now we convert that binString into a 32 bit hex number and pad it with zeros to 8 chars
-            uint eFeight = Convert.ToUInt32(eyeBin, 2);
-            string eFnine = Convert.ToString(eFeight, 16).PadLeft(8, '0');
-            string fZ = eFnine.Substring(0, 2);
-            string fO = eFnine.Substring(2, 2);
-            string fT = eFnine.Substring(4, 2);
-            string fTh = eFnine.Substring(6, 2);
+            uint eyeValue = Convert.ToUInt32(eyeBin, 2);
+            string eyeHex = Convert.ToString(eyeValue, 16).PadLeft(8, '0');
 
             /*
              * This section moves the variables we created into the bytearray we're saving to
              * This bit from byte 40-43 are the eye values
              */
-            fourzerofive[40] = System.Convert.ToByte(fZ, 16);
-            fourzerofive[41] = System.Convert.ToByte(fO, 16);
-            fourzerofive[42] = System.Convert.ToByte(fT, 16);
-            fourzerofive[43] = System.Convert.ToByte(fTh, 16);
+            miiBytes[40] = System.Convert.ToByte(eyeHex.Substring(0, 2), 16);
+            miiBytes[41] = System.Convert.ToByte(eyeHex.Substring(2, 2), 16);
+            miiBytes[42] = System.Convert.ToByte(eyeHex.Substring(4, 2), 16);
+            miiBytes[43] = System.Convert.ToByte(eyeHex.Substring(6, 2), 16);
 
             // A NOSE HAS NO BRAIN YO
             string nBin;
-            uint fFTone = Convert.ToUInt16(comboBoxNoseType.SelectedIndex);
-            nBin = Convert.ToString(fFTone, 2).PadLeft(4, '0');
-            uint fFTtwo = Convert.ToUInt16(numericUpDownNoseSize.Value);
-            nBin += Convert.ToString(fFTtwo, 2).PadLeft(4, '0');
-            uint fFtThree = Convert.ToUInt16(numericUpDownNoseVertPos.Value);
-            nBin += Convert.ToString(fFtThree, 2).PadLeft(5, '0');
+            uint noseType = Convert.ToUInt16(comboBoxNoseType.SelectedIndex);
+            nBin = Convert.ToString(noseType, 2).PadLeft(4, '0');
+            uint noseSize = Convert.ToUInt16(numericUpDownNoseSize.Value);
+            nBin += Convert.ToString(noseSize, 2).PadLeft(4, '0');
+            uint noseVertPos = Convert.ToUInt16(numericUpDownNoseVertPos.Value);
+            nBin += Convert.ToString(noseVertPos, 2).PadLeft(5, '0');
             nBin += "000"; // Three unknown bits
 
             // 2 bytes for one measly 4 char nose. What a waste, def not 1337! ACTION PACKED!
-            uint fFtFour = Convert.ToUInt32(nBin, 2);
-            string fFtFive = Convert.ToString(fFtFour, 16).PadLeft(4, '0');
-            string fFtSix = fFtFive.Substring(0, 2);
-            string fFtSeven = fFtFive.Substring(2, 2);
+            uint noseValue = Convert.ToUInt32(nBin, 2);
+            string noseHex = Convert.ToString(noseValue, 16).PadLeft(4, '0');
 
             // 44-45
-            fourzerofive[44] = System.Convert.ToByte(fFtSix, 16);
-            fourzerofive[45] = System.Convert.ToByte(fFtSeven, 16);
+            miiBytes[44] = System.Convert.ToByte(noseHex.Substring(0, 2), 16);
+            miiBytes[45] = System.Convert.ToByte(noseHex.Substring(2, 2), 16);
 
             // AND YOU CAN EAT MY LIP
             string lipBin;
-            uint fFtEight = Convert.ToUInt16(comboBoxLipType.SelectedIndex);
-            lipBin = Convert.ToString(fFtEight, 2).PadLeft(5, '0');
-            uint fFtNine = Convert.ToUInt16(comboBoxLipColor.SelectedIndex);
-            lipBin += Convert.ToString(fFtNine, 2).PadLeft(2, '0');
-            uint fFourty = Convert.ToUInt16(numericUpDownLipSize.Value);
-            lipBin += Convert.ToString(fFourty, 2).PadLeft(4, '0');
-            uint fFortyone = Convert.ToUInt16(numericUpDownLipVertPos.Value);
-            lipBin += Convert.ToString(fFortyone, 2).PadLeft(5, '0');
+            uint lipType = Convert.ToUInt16(comboBoxLipType.SelectedIndex);
+            lipBin = Convert.ToString(lipType, 2).PadLeft(5, '0');
+            uint lipColor = Convert.ToUInt16(comboBoxLipColor.SelectedIndex);
+            lipBin += Convert.ToString(lipColor, 2).PadLeft(2, '0');
+            uint lipSize = Convert.ToUInt16(numericUpDownLipSize.Value);
+            lipBin += Convert.ToString(lipSize, 2).PadLeft(4, '0');
+            uint lipVertPos = Convert.ToUInt16(numericUpDownLipVertPos.Value);
+            lipBin += Convert.ToString(lipVertPos, 2).PadLeft(5, '0');
 
-            uint fFortytwo = Convert.ToUInt32(lipBin, 2);
-            string fFortythree = Convert.ToString(fFortytwo, 16).PadLeft(4, '0');
-            string fFortyfour = fFortythree.Substring(0, 2);
-            string fFortyfive = fFortythree.Substring(2, 2);
+            uint lipValue = Convert.ToUInt32(lipBin, 2);
+            string lipHex = Convert.ToString(lipValue, 16).PadLeft(4, '0');
             // Hey bahamas oh why don't you mail me your hair.
-            fourzerofive[46] = System.Convert.ToByte(fFortyfour, 16);
-            fourzerofive[47] = System.Convert.ToByte(fFortyfive, 16);
+            miiBytes[46] = System.Convert.ToByte(lipHex.Substring(0, 2), 16);
+            miiBytes[47] = System.Convert.ToByte(lipHex.Substring(2, 2), 16);
 
             // I ain't wearing glasses. What about you? Says the blind man.
             string glassBin;
-            uint fFortysix = Convert.ToUInt16(comboBoxGlassesType.SelectedIndex);
-            glassBin = Convert.ToString(fFortysix, 2).PadLeft(4, '0');
-            uint fFortysixColor = Convert.ToUInt16(comboBoxGlassesColor.SelectedIndex);
-            glassBin += Convert.ToString(fFortysixColor, 2).PadLeft(3, '0');
+            uint glassesType = Convert.ToUInt16(comboBoxGlassesType.SelectedIndex);
+            glassBin = Convert.ToString(glassesType, 2).PadLeft(4, '0');
+            uint glassesColor = Convert.ToUInt16(comboBoxGlassesColor.SelectedIndex);
+            glassBin += Convert.ToString(glassesColor, 2).PadLeft(3, '0');
             glassBin += "0"; // One bit of love.
-            uint fFortyseven = Convert.ToUInt16(numericUpDownGlassesSize.Value);
-            glassBin += Convert.ToString(fFortyseven, 2).PadLeft(3, '0');
-            uint fFortyeight = Convert.ToUInt16(numericUpDownGlassesVert.Value);
-            glassBin += Convert.ToString(fFortyeight, 2).PadLeft(5, '0');
+            uint glassesSize = Convert.ToUInt16(numericUpDownGlassesSize.Value);
+            glassBin += Convert.ToString(glassesSize, 2).PadLeft(3, '0');
+            uint glassesVertPos = Convert.ToUInt16(numericUpDownGlassesVert.Value);
+            glassBin += Convert.ToString(glassesVertPos, 2).PadLeft(5, '0');
 
-            uint fFortynine = Convert.ToUInt32(glassBin, 2);
-            string fFifty = Convert.ToString(fFortynine, 16).PadLeft(4, '0');
-            string fFiftyone = fFifty.Substring(0, 2);
-            string fFiftytwo = fFifty.Substring(2, 2);
-            fourzerofive[48] = System.Convert.ToByte(fFiftyone, 16);
-            fourzerofive[49] = System.Convert.ToByte(fFiftytwo, 16);
+            uint glassValue = Convert.ToUInt32(glassBin, 2);
+            string glassHex = Convert.ToString(glassValue, 16).PadLeft(4, '0');
+            miiBytes[48] = System.Convert.ToByte(glassHex.Substring(0, 2), 16);
+            miiBytes[49] = System.Convert.ToByte(glassHex.Substring(2, 2), 16);
             // ALL YOU NEED IS 11 GLASSES OF WATER A DAY.
 
             string beardBin;
-            uint fFiftythree = Convert.ToUInt16(comboBoxMustacheType.SelectedIndex);
-            beardBin = Convert.ToString(fFiftythree, 2).PadLeft(2, '0');
-            uint fFiftyfour = Convert.ToUInt16(comboBoxBeardType.SelectedIndex);
-            beardBin += Convert.ToString(fFiftyfour, 2).PadLeft(2, '0');
-            uint fFiftyfive = Convert.ToUInt16(comboBoxFacialHairColor.SelectedIndex);
-            beardBin += Convert.ToString(fFiftyfive, 2).PadLeft(3, '0');
-            uint fFiftysix = Convert.ToUInt16(numericUpDownMustacheSize.Value);
-            beardBin += Convert.ToString(fFiftysix, 2).PadLeft(4, '0');
-            uint fFiftyseven = Convert.ToUInt16(numericUpDownMustacheVert.Value);
-            beardBin += Convert.ToString(fFiftyseven, 2).PadLeft(5, '0');
+            uint mustacheType = Convert.ToUInt16(comboBoxMustacheType.SelectedIndex);
+            beardBin = Convert.ToString(mustacheType, 2).PadLeft(2, '0');
+            uint beardType = Convert.ToUInt16(comboBoxBeardType.SelectedIndex);
+            beardBin += Convert.ToString(beardType, 2).PadLeft(2, '0');
+            uint facialHairColor = Convert.ToUInt16(comboBoxFacialHairColor.SelectedIndex);
+            beardBin += Convert.ToString(facialHairColor, 2).PadLeft(3, '0');
+            uint mustacheSize = Convert.ToUInt16(numericUpDownMustacheSize.Value);
+            beardBin += Convert.ToString(mustacheSize, 2).PadLeft(4, '0');
+            uint mustacheVertPos = Convert.ToUInt16(numericUpDownMustacheVert.Value);
+            beardBin += Convert.ToString(mustacheVertPos, 2).PadLeft(5, '0');
 
-            uint fFiftyeight = Convert.ToUInt32(beardBin, 2);
-            string fFiftynine = Convert.ToString(fFiftyeight, 16).PadLeft(4, '0');
-            string fSixty = fFiftynine.Substring(0, 2);
-            string fSixtyone = fFiftynine.Substring(2, 2);
-            fourzerofive[50] = System.Convert.ToByte(fSixty, 16);
-            fourzerofive[51] = System.Convert.ToByte(fSixtyone, 16);
+            uint beardValue = Convert.ToUInt32(beardBin, 2);
+            string beardHex = Convert.ToString(beardValue, 16).PadLeft(4, '0');
+            miiBytes[50] = System.Convert.ToByte(beardHex.Substring(0, 2), 16);
+            miiBytes[51] = System.Convert.ToByte(beardHex.Substring(2, 2), 16);
 
             // GERMS
             string moleBin;
@@ -1066,37 +1043,35 @@ namespace Mii_Editor
             {
                 moleBin = "0";
             }
-            uint fSixtytwo = Convert.ToUInt16(numericUpDownMoleSize.Value);
-            moleBin += Convert.ToString(fSixtytwo, 2).PadLeft(4, '0');
-            uint fSixtythree = Convert.ToUInt16(numericUpDownMoleVert.Value);
-            moleBin += Convert.ToString(fSixtythree, 2).PadLeft(5, '0');
-            uint fSixtyfour = Convert.ToUInt16(numericUpDownMoleHoriz.Value);
-            moleBin += Convert.ToString(fSixtyfour, 2).PadLeft(5, '0');
+            uint moleSize = Convert.ToUInt16(numericUpDownMoleSize.Value);
+            moleBin += Convert.ToString(moleSize, 2).PadLeft(4, '0');
+            uint moleVertPos = Convert.ToUInt16(numericUpDownMoleVert.Value);
+            moleBin += Convert.ToString(moleVertPos, 2).PadLeft(5, '0');
+            uint moleHorizPos = Convert.ToUInt16(numericUpDownMoleHoriz.Value);
+            moleBin += Convert.ToString(moleHorizPos, 2).PadLeft(5, '0');
             moleBin += "0"; // one unknown bit
 
-            uint fSixtyfive = Convert.ToUInt32(moleBin, 2);
-            string fSixtysix = Convert.ToString(fSixtyfive, 16).PadLeft(4, '0');
-            string fSixtyseven = fSixtysix.Substring(0, 2);
-            string fSixtyeight = fSixtysix.Substring(2, 2);
-            fourzerofive[52] = System.Convert.ToByte(fSixtyseven, 16);
-            fourzerofive[53] = System.Convert.ToByte(fSixtyeight, 16);
+            uint moleValue = Convert.ToUInt32(moleBin, 2);
+            string moleHex = Convert.ToString(moleValue, 16).PadLeft(4, '0');
+            miiBytes[52] = System.Convert.ToByte(moleHex.Substring(0, 2), 16);
+            miiBytes[53] = System.Convert.ToByte(moleHex.Substring(2, 2), 16);
 
             // And I said, let there be cast.
 
-            // Loop that assigns 1 byte per loop from byteDF. 54 is the mii creator's position in the file.
+            // Loop that assigns 1 byte per loop from creatorBytes. 54 is the mii creator's position in the file.
             ctr = 0;
-            fne = 54;
-            byte[] byteDF = uniEncoding.GetBytes(textBoxCreator.Text.ToCharArray());
-            while (ctr < byteDF.Length)
+            filePos = 54;
+            byte[] creatorBytes = uniEncoding.GetBytes(textBoxCreator.Text.ToCharArray());
+            while (ctr < creatorBytes.Length)
             {
                 // File Byte = Poolof bytes from UnicodeEnc
-                fourzerofive[fne] = byteDF[ctr];
+                miiBytes[filePos] = creatorBytes[ctr];
                 // Increment the counters
                 ctr++;
-                fne++;
+                filePos++;
             }
 
-            return fourzerofive; // Return all the bytes to be written
+            return miiBytes; // Return all the bytes to be written
         }
 
         
