@@ -1118,7 +1118,7 @@ namespace Mii_Editor
                 {
                     byte[] miiBytes = WriteFile(); // Just get the chunk of bytes, before the file is emptied
                     Files.fs = new FileStream(@miiSaveDialog.FileName, FileMode.Create);
-                    Files.fs.Write(miiBytes, 0, 74);
+                    Files.fs.Write(miiBytes, 0, miiBytes.Length);
                     Files.filePath = @miiSaveDialog.FileName;
                     Files.fs.Close();
                 }
@@ -1127,7 +1127,7 @@ namespace Mii_Editor
             {
                 byte[] miiBytes = WriteFile(); // Just get the chunk of bytes, before the file is emptied
                 Files.fs = new FileStream(@Files.filePath, FileMode.Create);
-                Files.fs.Write(miiBytes, 0, 74);
+                Files.fs.Write(miiBytes, 0, miiBytes.Length);
                 Files.fs.Close();
             }
         }
@@ -1145,7 +1145,7 @@ namespace Mii_Editor
             {
                 byte[] miiBytes = WriteFile(); // Just get the chunk of bytes, before the file is emptied
                 Files.fs = new FileStream(miiSaveDialog.FileName, FileMode.Create);
-                Files.fs.Write(miiBytes, 0, 74);
+                Files.fs.Write(miiBytes, 0, miiBytes.Length);
                 Files.fs.Close();
             }
         }
